@@ -1,5 +1,5 @@
 #:project ../src/Game.csproj
-// The start: does Unity's part for the chat overlay.
+// Does Unity's part for the chat overlay.
 using UnityEngine;
 using UnityEngine.UI;
 
